@@ -208,6 +208,25 @@ namespace ESRI.ArcGIS.CartoUI
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool IsIdentical([In, MarshalAs(UnmanagedType.Interface)] IClone other);
         /// <summary>
+        /// The rest of IDataGraphBase; its Name pair is the get_Name and set_Name above.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+        public virtual extern bool get_UseSelectedSet();
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+        public virtual extern void set_UseSelectedSet([In] bool pUseSel);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Reload();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void DrawToDC([In, ComAliasName("ESRI.ArcGIS.esriSystem.OLE_HANDLE")] int hdc, [In] ref tagRECT pOutputRect, [In] ref tagRECT pGraphRect);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void LoadFromFile([In, MarshalAs(UnmanagedType.BStr)] string Filename);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void SaveToFile([In, MarshalAs(UnmanagedType.BStr)] string Filename);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void ExportToFile([In, MarshalAs(UnmanagedType.BStr)] string Filename);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void CopyToClipboard();
+        /// <summary>
         /// The explicit implementations from here to the end bind the same-named members of
         /// IElementProperties2, IElementProperties3 and IGraphicElement to their own vtable slots.
         /// They can only be reached by casting to that interface.
