@@ -39,5 +39,26 @@ static class Program {
         fromStream.Load(stream);
         Console.WriteLine($"loaded from stream: {fromStream.get_Name()}");
         Console.WriteLine($"clone is equal: {chart.IsEqual(chart.Clone())}");
+
+        var element = new DataGraphElementClass();
+        element.set_Name("Sales on the page");
+        element.set_Geometry(new Host.Envelope(10, 10, 110, 60));
+        var bounds = new Host.Envelope();
+        var display = new Host.Display();
+        element.QueryBounds(display, bounds);
+        Console.WriteLine($"element bounds: {Corners(bounds)}; hit at (50,30): {element.HitTest(50, 30, 0)}, at (200,30): {element.HitTest(200, 30, 1)}");
+        element.Move(5, -5);
+        element.QueryBounds(display, bounds);
+        Console.WriteLine($"after Move(5,-5): {Corners(bounds)}");
+        element.Scale(new Host.Point(0, 0), 2, 0.5);
+        element.QueryBounds(display, bounds);
+        Console.WriteLine($"after Scale(2,0.5) about (0,0): {Corners(bounds)}");
+        element.Rotate(new Host.Point(0, 0), Math.PI / 2);
+        element.QueryBounds(display, bounds);
+        Console.WriteLine($"after Rotate(pi/2) about (0,0): {Corners(bounds)}");
+        element.AfterDraw(display, esriViewDrawPhase.esriViewGeography);
+        Console.WriteLine($"element clone is equal: {element.IsEqual(element.Clone())}");
     }
+
+    static string Corners(Host.Envelope e) => $"({e.XMin:0.##},{e.YMin:0.##})-({e.XMax:0.##},{e.YMax:0.##})";
 }

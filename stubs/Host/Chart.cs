@@ -27,16 +27,22 @@ namespace Host {
         protected double Number(string key) => double.TryParse(Get(key), NumberStyles.Float, CultureInfo.InvariantCulture, out var n) ? n : 0;
         protected void Set(string key, object value) => settings[key] = Convert.ToString(value, CultureInfo.InvariantCulture);
 
-        protected virtual string Text() => string.Concat(settings.Select(setting => setting.Key + "=" + setting.Value + "\n"));
+        protected virtual Guid ClassId => typeof(DataGraphClass).GUID;
 
-        protected virtual void Restore(string text) {
+        protected string Text() => Text(key => true);
+
+        protected internal virtual string Text(Func<string, bool> keep) =>
+            string.Concat(settings.Where(setting => keep(setting.Key)).Select(setting => setting.Key + "=" + setting.Value + "\n"));
+
+        protected internal virtual void Restore(string text) {
             settings.Clear();
             foreach (var line in text.Split('\n').Where(line => line.Contains('=')))
                 settings[line.Substring(0, line.IndexOf('='))] = line.Substring(line.IndexOf('=') + 1);
         }
 
         protected void Screen(string call, params object[] args) =>
-            Runtime.Log.WriteLine(string.Join(" ", new object[] { call, "'" + get_Name() + "'" }.Concat(args)));
+            Runtime.Log.WriteLine(string.Join(" ", new object[] { call, "'" + get_Name() + "'" }
+                .Concat(args.Select(arg => arg is IConvertible ? arg : arg?.GetType().Name ?? "null"))));
 
         protected static string Rect(tagRECT rect) => $"({rect.left},{rect.top},{rect.right},{rect.bottom})";
 
@@ -101,7 +107,7 @@ namespace Host {
             ? (esriDataGraphColorEnum)Enum.Parse(typeof(esriDataGraphColorEnum), color) : esriDataGraphColorEnum.esriDataGraphColorAuto;
         public void set_ColorEnum(int index, esriDataGraphColorEnum pColor) => Set("Color" + index, pColor);
 
-        public void GetClassID(out Guid pClassID) => pClassID = typeof(DataGraphClass).GUID;
+        public void GetClassID(out Guid pClassID) => pClassID = ClassId;
         public void IsDirty() { }
         public void Load(IStream pstm) {
             var length = new byte[4];

@@ -25,7 +25,8 @@ namespace Host {
 
         static int Create(ref Guid clsid, ref Guid iid, out IntPtr ppv) {
             ppv = IntPtr.Zero;
-            object standIn = clsid == typeof(DataGraphClass).GUID ? new Chart() : null;
+            object standIn = clsid == typeof(DataGraphClass).GUID ? new Chart()
+                : clsid == typeof(DataGraphElementClass).GUID ? new Element() : null;
             if (standIn == null)
                 return ClassNotRegistered;
             IntPtr unknown = Marshal.GetIUnknownForObject(standIn);
