@@ -58,6 +58,8 @@ static class Program {
         Console.WriteLine($"after Rotate(pi/2) about (0,0): {Corners(bounds)}");
         element.AfterDraw(display, esriViewDrawPhase.esriViewGeography);
         Console.WriteLine($"element clone is equal: {element.IsEqual(element.Clone())}");
+
+        new CFDataSourcePageExtensionClass().ShowDialog(new Host.FeatureLayer("Parcels"), 4242);
     }
 
     static string Corners(Host.Envelope e) => $"({e.XMin:0.##},{e.YMin:0.##})-({e.XMax:0.##},{e.YMax:0.##})";

@@ -26,7 +26,8 @@ namespace Host {
         static int Create(ref Guid clsid, ref Guid iid, out IntPtr ppv) {
             ppv = IntPtr.Zero;
             object standIn = clsid == typeof(DataGraphClass).GUID ? new Chart()
-                : clsid == typeof(DataGraphElementClass).GUID ? new Element() : null;
+                : clsid == typeof(DataGraphElementClass).GUID ? new Element()
+                : clsid == typeof(CFDataSourcePageExtensionClass).GUID ? new SourcePage() : (object)null;
             if (standIn == null)
                 return ClassNotRegistered;
             IntPtr unknown = Marshal.GetIUnknownForObject(standIn);
