@@ -60,6 +60,20 @@ static class Program {
         Console.WriteLine($"element clone is equal: {element.IsEqual(element.Clone())}");
 
         new CFDataSourcePageExtensionClass().ShowDialog(new Host.FeatureLayer("Parcels"), 4242);
+
+        var document = new Host.Document();
+        document.Advise(new CollectionSink());
+        document.AddDataGraph(chart);
+        document.Create().Name = "Costs";
+        Console.WriteLine($"document charts: {document.DataGraphCount}: {document[0].get_Name()}, {((IDataGraphs)document)[1].Name}");
+        document.RemoveDataGraph(chart);
+        Console.WriteLine($"after removing Sales: {document.Count}: {document[0].get_Name()}");
+    }
+
+    class CollectionSink : IDataGraphCollectionEvents {
+        public void DataGraphAdded(IDataGraphBase pGraph) => Console.WriteLine($"event: added {pGraph.get_Name()}");
+        public void DataGraphRemoved(IDataGraphBase pGraph) => Console.WriteLine($"event: removed {pGraph.get_Name()}");
+        public void DataGraphReset() => Console.WriteLine("event: reset");
     }
 
     static string Corners(Host.Envelope e) => $"({e.XMin:0.##},{e.YMin:0.##})-({e.XMax:0.##},{e.YMax:0.##})";
