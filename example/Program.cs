@@ -68,12 +68,42 @@ static class Program {
         Console.WriteLine($"document charts: {document.DataGraphCount}: {document[0].get_Name()}, {((IDataGraphs)document)[1].Name}");
         document.RemoveDataGraph(chart);
         Console.WriteLine($"after removing Sales: {document.Count}: {document[0].get_Name()}");
+
+        var seriesChart = new Host.SeriesChart();
+        seriesChart.Advise(new SeriesSink());
+        IDataGraphT graphT = seriesChart;
+        graphT.Name = "Rainfall";
+        var bars = graphT.AddSeries("bar");
+        var line = graphT.AddSeries("line");
+        bars.SetField(0, "MONTH");
+        bars.SetField(1, "RAIN");
+        line.SetField(1, "MEAN");
+        bars.set_Color(7, 0xFF0000);
+        int position = -1;
+        ((IDataGroupSeriesProperties)bars).AddGroupField("STATION", ref position);
+        ((IDataSortSeriesProperties)bars).AddSortingField("MONTH", false, ref position);
+        graphT.set_SeriesOrder(line, 0);
+        ((IDataGraphTPrivate)graphT).ReplaceSourceData(1, "rain.csv");
+        ((IDataGroupSeriesProperties)bars).GetGroupField(0, out var group);
+        var ascending = true;
+        ((IDataSortSeriesProperties)bars).GetSortingField(0, out var sort, ref ascending);
+        Console.WriteLine($"series bar: fields {bars.GetField(0)},{bars.GetField(1)}, position {graphT.get_SeriesOrder(bars)}, "
+            + $"colour of oid 7 {bars.get_Color(7):X6}, group {group}, sort {sort} ascending {ascending}; series line: position {graphT.get_SeriesOrder(line)}");
+        graphT.Update(new Host.TrackCancel());
     }
 
     class CollectionSink : IDataGraphCollectionEvents {
         public void DataGraphAdded(IDataGraphBase pGraph) => Console.WriteLine($"event: added {pGraph.get_Name()}");
         public void DataGraphRemoved(IDataGraphBase pGraph) => Console.WriteLine($"event: removed {pGraph.get_Name()}");
         public void DataGraphReset() => Console.WriteLine("event: reset");
+    }
+
+    class SeriesSink : IDataGraphTEvents {
+        public void DataGraphTChanged(IDataGraphT pGraphT, string kind) => Console.WriteLine($"event: {pGraphT.Name} changed: {kind}");
+        public void DataGraphTDataSourceEventReceived(IDataGraphT pGraphT, int iSeries, string kind, ref bool bProcessEventInwardly) =>
+            Console.WriteLine($"event: {pGraphT.Name} series {iSeries} data source: {kind}");
+        public void DataGraphTLoadingStatus(IDataGraphT pGraphT, int iSeries, string info, ref bool bKeepGoing) =>
+            Console.WriteLine($"event: {pGraphT.Name} series {iSeries} loading: {info}");
     }
 
     static string Corners(Host.Envelope e) => $"({e.XMin:0.##},{e.YMin:0.##})-({e.XMax:0.##},{e.YMax:0.##})";
