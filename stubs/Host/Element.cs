@@ -30,10 +30,9 @@ namespace Host {
         }
 
         protected internal override string Text(Func<string, bool> keep) {
-            if (geometry != null) {
-                var extent = Extent();
-                Set("ElementGeometry", string.Join(" ", new[] { extent.XMin, extent.YMin, extent.XMax, extent.YMax }.Select(n => n.ToString("R", CultureInfo.InvariantCulture))));
-            }
+            var extent = geometry == null ? null : Extent();
+            var corners = extent == null ? new double[0] : new[] { extent.XMin, extent.YMin, extent.XMax, extent.YMax };
+            Set("ElementGeometry", string.Join(" ", corners.Select(n => n.ToString("R", CultureInfo.InvariantCulture))));
             return base.Text(keep);
         }
 
