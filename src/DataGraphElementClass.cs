@@ -17,7 +17,7 @@ namespace ESRI.ArcGIS.CartoUI
     /// side, and no managed code runs in its methods. The long interface list is what a .NET cast
     /// can reach, and a cast to one of these interfaces is answered by the native object.
     /// </summary>
-    [ComImport, ClassInterface(ClassInterfaceType.None), Guid("6EC37A11-FE9E-11D3-A672-0008C7DF88DB"), TypeLibType((short) 2)]
+    [ComImport, ClassInterface(ClassInterfaceType.None), Guid("6EC37A11-FE9E-11D3-A672-0008C7DF88DB"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class DataGraphElementClass : DataGraphElement, IElement, ESRI.ArcGIS.esriSystem.IPropertySupport, IDataGraphElement, IActiveViewEvents, IBoundsProperties, IClone, IDataGraphBase, IElementProperties, IElementProperties2, IElementProperties3, IGraphicElement, IGraphicsContainerProperty, IPersistStream, ITransform2D
     {
         /// <summary>

@@ -16,7 +16,7 @@ namespace ESRI.ArcGIS.CartoUI
     /// runtime. The order of members follows the native vtable slots, so moving, adding or removing
     /// one shifts later calls to the wrong native method.
     /// </summary>
-    [ComImport, Guid("5C68ACBE-4517-4C11-97A1-E3C7EDB0C3BB"), TypeLibType((short) 0x100), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    [ComImport, Guid("5C68ACBE-4517-4C11-97A1-E3C7EDB0C3BB"), TypeLibType(TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IDataGraphCollection
     {
         [DispId(0x60010000)]

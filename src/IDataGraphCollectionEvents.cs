@@ -15,7 +15,7 @@ namespace ESRI.ArcGIS.CartoUI
     /// An event interface declared for .NET, where each member forwards to native code. Member
     /// order must match the native vtable, so the three callbacks cannot be reordered.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x100), Guid("D890857B-B1F9-43EA-9B09-E8990F7BA5D7"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FOleAutomation), Guid("D890857B-B1F9-43EA-9B09-E8990F7BA5D7"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IDataGraphCollectionEvents
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
