@@ -3,14 +3,10 @@ namespace ESRI.ArcGIS.CartoUI
     using ESRI.ArcGIS.Carto;
     using ESRI.ArcGIS.Display;
     using ESRI.ArcGIS.esriSystem;
-    using ESRI.ArcGIS.Geodatabase;
     using ESRI.ArcGIS.Geometry;
     using System;
-    using System.ComponentModel;
-    using System.Drawing.Design;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
-    using System.Security;
 
     /// <summary>
     /// Binds the native chart element class to .NET through COM. Its object comes from the native

@@ -1,15 +1,8 @@
 namespace ESRI.ArcGIS.CartoUI
 {
     using ESRI.ArcGIS.Carto;
-    using ESRI.ArcGIS.Display;
-    using ESRI.ArcGIS.esriSystem;
-    using ESRI.ArcGIS.Geodatabase;
-    using ESRI.ArcGIS.Geometry;
-    using System;
-    using System.Drawing.Design;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
-    using System.Security;
 
     /// <summary>
     /// An event interface declared for .NET, where each member forwards to native code. Member
