@@ -1,4 +1,4 @@
-// Runs each job of the library once against the host stand-in and prints what comes back.
+// Uses each part of the library once against the host stand-in and prints what comes back.
 using System;
 using System.IO;
 using ESRI.ArcGIS.Carto;
